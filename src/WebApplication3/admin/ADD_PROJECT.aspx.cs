@@ -1,0 +1,61 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+
+namespace WebApplication3.admin
+{
+    public partial class ADD_PROJECT : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+        }
+        protected void InsertData(object sender, EventArgs e)
+        {
+            
+            int Result = 0;
+            PersonBAL  objPersonBAL;
+            add_project111 objPerson;            
+			string filename;
+			
+			if (!Page.IsValid) return; //check .. is valid or not
+            Result = 0;
+            objPersonBAL = new PersonBAL();
+            objPerson = new add_project111();
+			filename= System.IO.Path.GetFileName(FileUpload1.PostedFile.FileName);
+			FileUpload1.SaveAs(Server.MapPath("images/"+filename));
+			
+
+            objPerson.a_project_name = TextBox1.Text;
+            objPerson.a_project_subtitle= TextBox2.Text;
+            objPerson.a_total_plots = float.Parse(TextBox3.Text);
+            objPerson.a_main_image  =filename; 
+            objPerson.a_a = TextBox4.Text;
+            objPerson.a_b= TextBox5.Text;
+			objPerson.a_c= TextBox6.Text;
+			objPerson.a_special= TextBox7.Text;
+            
+          
+            try
+            {
+                Result = objPersonBAL.InsertData(objPerson);
+
+                if (Result > 0)
+                    TextBox1.Text = "New record inserted successfully.";
+                else
+                    TextBox1.Text = "ERROR record inserted successfully.";
+            }
+            catch (Exception ex)
+            {
+                TextBox1.Text = ex.Message.ToString();
+            }
+            finally
+            {
+                objPerson = null;
+                objPersonBAL = null;
+            }
+        }
+    }
+}
