@@ -8,4 +8,4 @@ def test_home_page_menu_links_the_admin_pages():
 
 
 def test_webform1_txtdate_is_a_date_field():
-    assert '<input name="txtDate" id="txtDate" type="date" />' in get("admin/WebForm1.aspx")
+    assert '<input name="txtDate" id="txtDate" type="date" value="" />' in get("admin/WebForm1.aspx")

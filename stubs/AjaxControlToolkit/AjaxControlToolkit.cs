@@ -19,6 +19,7 @@ namespace AjaxControlToolkit
             TextBox target = (TextBox)NamingContainer.FindControl(TargetControlID);
             target.TextMode = TextBoxMode.Date;
             target.Attributes["type"] = "date";
+            target.Attributes["value"] = target.Text; // Mono renders no value for TextBoxMode.Date
         }
     }
 }

@@ -30,7 +30,7 @@ namespace WebApplication3.admin
 
             p_objPerson.id = int.Parse(TextBox1.Text);
             p_objPerson.Total_amount = float.Parse(TextBox2.Text);
-            p_objPerson.Prefred_method=(TextBox3.Text);
+            p_objPerson.Prefred_method=(DropDownList1.SelectedValue);
  
 
 
