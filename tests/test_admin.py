@@ -44,6 +44,15 @@ def test_add_two_projects_with_images(projects):
             assert image.read() == b"PNG " + name.encode()
 
 
+def test_main_image_that_is_not_an_image_is_refused():
+    before = count("projects")
+    form = Form("ADD_PROJECT.aspx")
+    form.post({"TextBox1": "Tower", "TextBox3": "12", "Button1": "Save"}, {"FileUpload1": ("plan.aspx", b"<% %>")})
+    assert form.value("TextBox1") == "The main image must be a .jpg, .jpeg, .png or .gif file."
+    assert not os.path.exists(os.path.join(IMAGES, "plan.aspx"))
+    assert count("projects") == before
+
+
 def test_book_a_unit_in_a_listed_project(projects):
     form = Form("Details.aspx")
     for name in projects:

@@ -25,21 +25,26 @@ namespace WebApplication3.admin
             objPersonBAL = new PersonBAL();
             objPerson = new add_project111();
 			filename= System.IO.Path.GetFileName(FileUpload1.PostedFile.FileName);
+			if (Array.IndexOf(new[] { ".jpg", ".jpeg", ".png", ".gif" }, System.IO.Path.GetExtension(filename).ToLowerInvariant()) < 0)
+			{
+				TextBox1.Text = "The main image must be a .jpg, .jpeg, .png or .gif file.";
+				return;
+			}
 			FileUpload1.SaveAs(Server.MapPath("images/"+filename));
 			
 
-            objPerson.a_project_name = TextBox1.Text;
-            objPerson.a_project_subtitle= TextBox2.Text;
-            objPerson.a_total_plots = float.Parse(TextBox3.Text);
-            objPerson.a_main_image  =filename; 
-            objPerson.a_a = TextBox4.Text;
-            objPerson.a_b= TextBox5.Text;
-			objPerson.a_c= TextBox6.Text;
-			objPerson.a_special= TextBox7.Text;
-            
-          
             try
             {
+                objPerson.a_project_name = TextBox1.Text;
+                objPerson.a_project_subtitle= TextBox2.Text;
+                objPerson.a_total_plots = float.Parse(TextBox3.Text);
+                objPerson.a_main_image  =filename; 
+                objPerson.a_a = TextBox4.Text;
+                objPerson.a_b= TextBox5.Text;
+                objPerson.a_c= TextBox6.Text;
+                objPerson.a_special= TextBox7.Text;
+            
+          
                 Result = objPersonBAL.InsertData(objPerson);
 
                 if (Result > 0)
