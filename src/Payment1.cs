@@ -1,7 +1,7 @@
     public class Payment1
     {
         private int m_id;
-        private float m_Total_amount;
+        private decimal m_Total_amount;
         private string m_Prefred_method = string.Empty;
         private int m_p_id = 0;
     public Payment1()
@@ -19,7 +19,7 @@
         get { return m_id; }
         set { m_id = value; }
     }
-    public float Total_amount
+    public decimal Total_amount
     {
         get { return m_Total_amount; }
         set { m_Total_amount = value; }

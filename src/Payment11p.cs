@@ -2,7 +2,7 @@ using System;
     public class Payment11p
     {
         private int pa_id;   
-        private float Payment;
+        private decimal Payment;
         private DateTime date_now;
         private int id = 0;
         private string Person = string.Empty;
@@ -22,7 +22,7 @@ using System;
         get { return pa_id; }
         set { pa_id = value; }
     }
-     public float p_payment
+     public decimal p_payment
     {
         get { return Payment; }
         set { Payment= value; }

@@ -68,25 +68,25 @@ def test_book_a_unit_in_a_listed_project(projects):
 def test_cash_and_check_payment_plans():
     form = Form("Payment_Details.aspx")
     assert "Cheque number" not in form.html
-    form.post({"TextBox1": "1", "TextBox2": "2500000", "DropDownList1": "CASH", "Button1": "Save"})
+    form.post({"TextBox1": "1", "TextBox2": "12345678.91", "DropDownList1": "CASH", "Button1": "Save"})
     assert form.value("TextBox1") == SAVED
-    assert last("payment_plans", "id, Total_amount, Prefred_method", "p_id") == ["1", "2500000", "CASH"]
+    assert last("payment_plans", "id, Total_amount, Prefred_method", "p_id") == ["1", "12345678.91", "CASH"]
 
     form.post({"DropDownList1": "CHECK", "__EVENTTARGET": "ctl00$MainContent$DropDownList1"})
     assert "Cheque number" in form.html and "Bank name" in form.html
     form.post({"TextBox1": "2", "TextBox2": "1800000", "DropDownList1": "CHECK", "TextBox3": "004512",
                "TextBox4": "State Bank", "Button1": "Save"})
     assert form.value("TextBox1") == SAVED
-    assert last("payment_plans", "id, Total_amount, Prefred_method", "p_id") == ["2", "1800000", "CHECK"]
+    assert last("payment_plans", "id, Total_amount, Prefred_method", "p_id") == ["2", "1800000.00", "CHECK"]
 
 
 def test_record_a_payment_received():
     form = Form("Payment.aspx")
-    form.post({"TextBox1": "1", "TextBox2": "125000", "TextBox13": "2026-12-13", "TextBox3": "Ravi Kumar",
+    form.post({"TextBox1": "1", "TextBox2": "98765432.10", "TextBox13": "2026-12-13", "TextBox3": "Ravi Kumar",
                "Button1": "Save"})
     assert form.value("TextBox1") == SAVED
     assert last("payments", "pa_id, Payment, date_now, Person", "pp_id") == [
-        "1", "125000", "2026-12-13 00:00:00", "Ravi Kumar"]
+        "1", "98765432.10", "2026-12-13 00:00:00", "Ravi Kumar"]
 
 
 def test_empty_required_field_is_turned_back():
@@ -103,4 +103,12 @@ def test_value_refused_by_mariadb_comes_back_as_the_message(projects):
     form = Form("Details.aspx")
     form.post(dict(BOOKING, DropDownList1=list(projects)[0], TextBox4="98765432109876543210"))
     assert form.value("TextBox1").startswith("Data too long for column 'mobile_number'")
+    assert count("bookings") == before
+
+
+def test_date_in_another_format_comes_back_as_a_message(projects):
+    before = count("bookings")
+    form = Form("Details.aspx")
+    form.post(dict(BOOKING, DropDownList1=list(projects)[0], TextBox8="31/12/2026"))
+    assert "not recognized as a valid DateTime" in form.value("TextBox1")
     assert count("bookings") == before

@@ -208,6 +208,17 @@ static object Value(byte[] m, ref int p)
         }
         return Encoding.Unicode.GetString(text.ToArray());
     }
+    if (type == 0x6C) // DECIMALN: maximum length, precision, scale, then length, sign and magnitude
+    {
+        byte scale = m[p + 2];
+        int length = m[p + 3];
+        int start = p + 4;
+        p = start + length;
+        if (length == 0)
+            return DBNull.Value;
+        int Part(int i) => 4 * i + 1 < length ? BitConverter.ToInt32(m, start + 1 + 4 * i) : 0;
+        return new decimal(Part(0), Part(1), Part(2), m[start] == 0, scale);
+    }
     int size = m[p + 1]; // after the maximum length of INTN, FLTN or DATETIMEN
     int at = p + 2;
     p = at + size;

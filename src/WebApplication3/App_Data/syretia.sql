@@ -42,7 +42,7 @@ CREATE TABLE IF NOT EXISTS bookings (
 CREATE TABLE IF NOT EXISTS payment_plans (
     p_id INT AUTO_INCREMENT PRIMARY KEY,
     id INT,
-    Total_amount FLOAT,
+    Total_amount DECIMAL(18,2),
     Prefred_method VARCHAR(10)
 );
 
@@ -50,12 +50,16 @@ CREATE TABLE IF NOT EXISTS payment_plans (
 CREATE TABLE IF NOT EXISTS payments (
     pp_id INT AUTO_INCREMENT PRIMARY KEY,
     pa_id INT,
-    Payment FLOAT,
+    Payment DECIMAL(18,2),
     date_now DATETIME,
     Person VARCHAR(100),
     check_num VARCHAR(20),
     bank_name VARCHAR(100)
 );
+
+-- Amounts are exact decimals; tables made by an earlier load held them as FLOAT.
+ALTER TABLE payment_plans MODIFY Total_amount DECIMAL(18,2);
+ALTER TABLE payments MODIFY Payment DECIMAL(18,2);
 
 CREATE OR REPLACE PROCEDURE InsertData(project_name VARCHAR(100), project_subtitle VARCHAR(200),
     unit_number FLOAT, main_image VARCHAR(260), a VARCHAR(500), b VARCHAR(500), c VARCHAR(500),
@@ -75,11 +79,11 @@ CREATE OR REPLACE PROCEDURE InserDetails(Unit_number VARCHAR(100), owner_name VA
         Remarks, pancard_number, r_address, office_address, dob, sex, date_reg, reg_num,
         unit_details);
 
-CREATE OR REPLACE PROCEDURE p_Data(id INT, Total_amount FLOAT, Prefred_method VARCHAR(10))
+CREATE OR REPLACE PROCEDURE p_Data(id INT, Total_amount DECIMAL(18,2), Prefred_method VARCHAR(10))
     INSERT INTO payment_plans (id, Total_amount, Prefred_method)
     VALUES (id, Total_amount, Prefred_method);
 
-CREATE OR REPLACE PROCEDURE payment_insert(pa_id INT, Payment FLOAT, date_now DATETIME,
+CREATE OR REPLACE PROCEDURE payment_insert(pa_id INT, Payment DECIMAL(18,2), date_now DATETIME,
     Person VARCHAR(100), check_num VARCHAR(20), bank_name VARCHAR(100))
     INSERT INTO payments (pa_id, Payment, date_now, Person, check_num, bank_name)
     VALUES (pa_id, Payment, date_now, Person, check_num, bank_name);

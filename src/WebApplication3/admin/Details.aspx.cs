@@ -27,26 +27,26 @@ namespace WebApplication3.admin
             detail_obj = new Details_add();
             d = new Details();
 
-			d.a_select_part = DropDownList1.SelectedValue;
-            d.a_dalal_name = TextBox2.Text;
-            d.a_owner_name = TextBox3.Text;
-            d.a_mobile_number  = TextBox4.Text;
-            d.a_bookingdate = DateTime.Parse(TextBox8.Text);
-            d.a_submit_date = DateTime.Parse(TextBox12.Text);
-            d.a_others = TextBox1.Text;
-            d.a_pancard_number  =TextBox5.Text;
-            d.a_r_address  =TextBox6.Text;
-            d.a_office_address  =TextBox7.Text;
-            d.a_dob = DateTime.Parse(TextBox13.Text);
-            d.a_sex  =TextBox9.Text;
-            d.a_date_reg = DateTime.Parse(TextBox14.Text);
-            d.a_reg_num  =TextBox10.Text;
-            d.a_unit_details  =TextBox11.Text;
+            try
+            {
+                d.a_select_part = DropDownList1.SelectedValue;
+                d.a_dalal_name = TextBox2.Text;
+                d.a_owner_name = TextBox3.Text;
+                d.a_mobile_number  = TextBox4.Text;
+                d.a_bookingdate = DateTime.Parse(TextBox8.Text);
+                d.a_submit_date = DateTime.Parse(TextBox12.Text);
+                d.a_others = TextBox1.Text;
+                d.a_pancard_number  =TextBox5.Text;
+                d.a_r_address  =TextBox6.Text;
+                d.a_office_address  =TextBox7.Text;
+                d.a_dob = DateTime.Parse(TextBox13.Text);
+                d.a_sex  =TextBox9.Text;
+                d.a_date_reg = DateTime.Parse(TextBox14.Text);
+                d.a_reg_num  =TextBox10.Text;
+                d.a_unit_details  =TextBox11.Text;
             
            
 
-            try
-            {
                 Result = detail_obj.InserDetails(d);
 
                 if (Result > 0)

@@ -24,14 +24,14 @@ namespace WebApplication3.admin
             payment1 = new Payment11p();
 
 
-            payment1.pa_pa_id = int.Parse(TextBox1.Text);
-            payment1.p_payment= float.Parse(TextBox2.Text);
-            payment1.p_date_now = DateTime.Parse(TextBox13.Text);
-            payment1.p_Persion = TextBox3.Text;
-
-
             try
             {
+                payment1.pa_pa_id = int.Parse(TextBox1.Text);
+                payment1.p_payment= decimal.Parse(TextBox2.Text);
+                payment1.p_date_now = DateTime.Parse(TextBox13.Text);
+                payment1.p_Persion = TextBox3.Text;
+
+
                 Result = payment_obj.payment_rcv(payment1);
 
                 if (Result > 0)

@@ -9,10 +9,13 @@ namespace WebApplication3.admin
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            TextBox3.Visible = false;
-            TextBox4.Visible = false;
-            Label1.Visible = false;
-            Label2.Visible = false;
+            if (DropDownList1.SelectedValue != "CHECK")
+            {
+                TextBox3.Visible = false;
+                TextBox4.Visible = false;
+                Label1.Visible = false;
+                Label2.Visible = false;
+            }
 
 
         }
@@ -28,14 +31,14 @@ namespace WebApplication3.admin
             p_objPerson = new Payment1();
 
 
-            p_objPerson.id = int.Parse(TextBox1.Text);
-            p_objPerson.Total_amount = float.Parse(TextBox2.Text);
-            p_objPerson.Prefred_method=(DropDownList1.SelectedValue);
+            try
+            {
+                p_objPerson.id = int.Parse(TextBox1.Text);
+                p_objPerson.Total_amount = decimal.Parse(TextBox2.Text);
+                p_objPerson.Prefred_method=(DropDownList1.SelectedValue);
  
 
 
-            try
-            {
                 Result = p_BAL.p_Insert(p_objPerson);
 
                 if (Result > 0)
