@@ -41,7 +41,7 @@ namespace WebApplication3.admin
             }
             catch (Exception ex)
             {
-                TextBox1.Text = ex.Message.ToString();
+                TextBox1.Text = ex.Message;
             }
             finally
             {

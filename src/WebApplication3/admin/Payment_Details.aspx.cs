@@ -48,7 +48,7 @@ namespace WebApplication3.admin
             }
             catch (Exception ex)
             {
-                TextBox1.Text = ex.Message.ToString();
+                TextBox1.Text = ex.Message;
             }
             finally
             {
